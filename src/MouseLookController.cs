@@ -1,5 +1,10 @@
 [global::System.Serializable]
 public partial class MouseLookController : global::UnityEngine.MonoBehaviour {
+	public float lookSpeed;
+	public float moveSpeed;
+	private float rotationX;
+	private float rotationY;
+	
 	public MouseLookController() {
 		lookSpeed = 15f;
 		moveSpeed = 15f;

@@ -1,5 +1,12 @@
 [global::System.Serializable]
 public partial class WpSway : global::UnityEngine.MonoBehaviour {
+	public float amount;
+	public float maxAmount;
+	public int Smooth;
+	public int SmoothRotation;
+	public int tiltAngle;
+	private global::UnityEngine.Vector3 def;
+	
 	public WpSway() {
 		amount = 0.02f;
 		maxAmount = 0.03f;
