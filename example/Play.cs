@@ -1,0 +1,19 @@
+#:project ../src/Program.csproj
+using System;
+using UnityEngine;
+
+var camera = new MouseLookController();
+var weapon = new WpSway();
+camera.Start();
+weapon.Start();
+Console.WriteLine($"Cursor visible: {Cursor.visible}");
+Time.deltaTime = 1f / 60;
+string[] axes = { "Mouse X", "Mouse Y", "Horizontal", "Vertical" };
+while (Console.ReadLine() is string line) {
+	for (int i = 0; i < 4; i++) {
+		Input.axes[axes[i]] = float.Parse(line.Split(' ')[i]);
+	}
+	camera.Update();
+	weapon.Update();
+	Console.WriteLine($"{camera.transform.position} {camera.transform.forward} {weapon.transform.localPosition} {weapon.transform.localRotation}");
+}
