@@ -9,9 +9,9 @@ weapon.Start();
 Console.WriteLine($"Cursor visible: {Cursor.visible}");
 Time.deltaTime = 1f / 60;
 string[] axes = { "Mouse X", "Mouse Y", "Horizontal", "Vertical" };
-while (Console.ReadLine() is string line) {
+while (Console.ReadLine()?.Split(' ') is string[] values) {
 	for (int i = 0; i < 4; i++) {
-		Input.axes[axes[i]] = float.Parse(line.Split(' ')[i]);
+		Input.axes[axes[i]] = float.Parse(values[i]);
 	}
 	camera.Update();
 	weapon.Update();
