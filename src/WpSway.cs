@@ -21,28 +21,28 @@ public partial class WpSway : global::UnityEngine.MonoBehaviour {
 	}
 	
 	public virtual void Update() {
-		float temp0 = -global::UnityEngine.Input.GetAxis("Mouse X") * amount;
-		float temp1 = -global::UnityEngine.Input.GetAxis("Mouse Y") * amount;
+		float swayX = -global::UnityEngine.Input.GetAxis("Mouse X") * amount;
+		float swayY = -global::UnityEngine.Input.GetAxis("Mouse Y") * amount;
 		// Each offset is capped at ±maxAmount. For example, a mouse delta of 2 gives 0.04, which
 		// is cut to 0.03.
-		if (!(temp0 <= maxAmount)) {
-			temp0 = maxAmount;
+		if (!(swayX <= maxAmount)) {
+			swayX = maxAmount;
 		}
-		if (!(temp0 >= -maxAmount)) {
-			temp0 = -maxAmount;
+		if (!(swayX >= -maxAmount)) {
+			swayX = -maxAmount;
 		}
-		if (!(temp1 <= maxAmount)) {
-			temp1 = maxAmount;
+		if (!(swayY <= maxAmount)) {
+			swayY = maxAmount;
 		}
-		if (!(temp1 >= -maxAmount)) {
-			temp1 = -maxAmount;
+		if (!(swayY >= -maxAmount)) {
+			swayY = -maxAmount;
 		}
-		global::UnityEngine.Vector3 temp2 = new global::UnityEngine.Vector3(def.x + temp0, def.y + temp1, def.z);
+		global::UnityEngine.Vector3 target = new global::UnityEngine.Vector3(def.x + swayX, def.y + swayY, def.z);
 		// At 60 fps the step is 3/60, moving 5% of the remaining gap per frame.
-		this.transform.localPosition = global::UnityEngine.Vector3.Lerp(this.transform.localPosition, temp2, global::UnityEngine.Time.deltaTime * Smooth);
-		float temp3 = global::UnityEngine.Input.GetAxis("Mouse X") * tiltAngle;
-		float temp4 = global::UnityEngine.Input.GetAxis("Mouse Y") * tiltAngle;
-		global::UnityEngine.Quaternion temp5 = global::UnityEngine.Quaternion.Euler(temp4, (float)0, temp3);
-		this.transform.localRotation = global::UnityEngine.Quaternion.Slerp(this.transform.localRotation, temp5, global::UnityEngine.Time.deltaTime * SmoothRotation);
+		this.transform.localPosition = global::UnityEngine.Vector3.Lerp(this.transform.localPosition, target, global::UnityEngine.Time.deltaTime * Smooth);
+		float tiltZ = global::UnityEngine.Input.GetAxis("Mouse X") * tiltAngle;
+		float tiltX = global::UnityEngine.Input.GetAxis("Mouse Y") * tiltAngle;
+		global::UnityEngine.Quaternion tilt = global::UnityEngine.Quaternion.Euler(tiltX, 0, tiltZ);
+		this.transform.localRotation = global::UnityEngine.Quaternion.Slerp(this.transform.localRotation, tilt, global::UnityEngine.Time.deltaTime * SmoothRotation);
 	}
 }
